@@ -8,7 +8,7 @@ namespace asal_olup_olmadigi_metodlar1
 		{
 			int num = 0;
 			bool result = false;
-			int i = 1;
+			long i = 1;
 			// Counts every divisor from 1 to s; for s < 1 the loop never runs, so 0 and negatives
 			// give count 0 and are not prime.
 			while (i <= s)

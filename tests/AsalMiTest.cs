@@ -9,6 +9,7 @@ public class AsalMiTest
 	[InlineData(9, false)]
 	[InlineData(1, false)]
 	[InlineData(-7, false)]
+	[InlineData(int.MaxValue, true)]
 	public void AsalMi(int s, bool asal)
 	{
 		MethodInfo asalMi = Type.GetType("asal_olup_olmadigi_metodlar1.Program, asal_olup_olmadigi_metodlar1").GetMethod("AsalMi", BindingFlags.NonPublic | BindingFlags.Static);
