@@ -37,8 +37,7 @@ namespace asal_olup_olmadigi_metodlar1
 			Console.Write("Bir sayı giriniz: ");
 			// Non-numeric or out-of-range input throws here, ending the program.
 			num = Convert.ToInt32(Console.ReadLine());
-			bool flag = Program.AsalMi(num);
-			if (flag)
+			if (AsalMi(num))
 			{
 				Console.WriteLine("{0} sayısı asaldır.", num);
 			}
