@@ -33,10 +33,9 @@ namespace asal_olup_olmadigi_metodlar1
 
 		private static void Main(string[] args)
 		{
-			int num = 0;
 			Console.Write("Bir sayı giriniz: ");
 			// Non-numeric or out-of-range input throws here, ending the program.
-			num = Convert.ToInt32(Console.ReadLine());
+			int num = Convert.ToInt32(Console.ReadLine());
 			if (AsalMi(num))
 			{
 				Console.WriteLine("{0} sayısı asaldır.", num);
